@@ -16,7 +16,7 @@ namespace Telerik.Windows.Data
 
         public event PropertyChangedEventHandler PropertyChanged;
 
-        public IQueryable QueryableSourceCollection { get; private set; }
+        public IQueryable QueryableSourceCollection { get; }
 
         public List<string> GroupDescriptors { get; } = new List<string>();
 
